@@ -365,6 +365,9 @@ namespace EAcenteTransfer.com.eltalio.eacente {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
+    public delegate void ProvizyonlariGetirCompletedEventHandler(object sender, ProvizyonlariGetirCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class ProvizyonlariGetirCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
